@@ -14,7 +14,7 @@ namespace Serialize.Util.Tests {
         public void AttributeNeverSetIsNotWritten() {
             ServiceConfig config = new ServiceConfig { ServiceName = "ReportService" };
 
-            Assert.Equal("<ServiceConfig ServiceName=\"ReportService\" xmlns=\"http://schemas.microsoft.com/wix/UtilExtension\" />", Written.Text(config));
+            Assert.Equal("<ServiceConfig ServiceName=\"ReportService\" xmlns=\"" + Written.UtilNamespace.NamespaceName + "\" />", Written.Text(config));
         }
 
         [Fact]
