@@ -45,10 +45,14 @@ namespace Microsoft.Tools.WindowsInstallerXml.Serialize {
         }
 
         /// <summary>
-        ///<para>Removes an element from the item that takes its type.</para>	<param name='element'>The element to remove.</param>    <exception cref='InvalidOperationException'>    <para>no item takes the element's type.</para></exception>
+        ///<para>Removes an element from the item that takes its type.</para>	<param name='element'>The element to remove.</param>    <exception cref='InvalidOperationException'>    <para>no item takes the element's type, or the item does not hold the element.</para></exception>
         /// </summary>
         public void RemoveElement(ISchemaElement element) {
-            this.FindItem(element).Elements.Remove(element);
+            SequenceItem item = this.FindItem(element);
+            if (!item.Elements.Contains(element)) {
+                throw new System.InvalidOperationException(element.GetType().Name + " is not a child of this element.");
+            }
+            item.Elements.Remove(element);
         }
 
         /// <summary>

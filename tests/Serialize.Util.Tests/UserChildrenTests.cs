@@ -41,6 +41,9 @@ namespace Serialize.Util.Tests {
             Assert.Equal(new object[] { kept }, user.Children.Cast<object>());
             Assert.Equal(new[] { "Administrators" }, Written.Element(user).Elements().Select(child => (string)child.Attribute("Id")));
             Assert.Null(removed.ParentElement);
+
+            Assert.Throws<InvalidOperationException>(() => new User().RemoveChild(kept));
+            Assert.Same(user, kept.ParentElement);
         }
 
         [Fact]
