@@ -293,7 +293,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util {
     /// </summary>
     public enum YesNoType {
 
-        IllegalValue = 2147483647,
+        IllegalValue = int.MaxValue,
 
         NotSet = -1,
 
@@ -307,7 +307,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util {
     /// </summary>
     public enum PerformanceCounterTypesType {
 
-        IllegalValue = 2147483647,
+        IllegalValue = int.MaxValue,
 
         NotSet = -1,
 
@@ -373,7 +373,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util {
     /// </summary>
     public enum PerformanceCounterLanguageType {
 
-        IllegalValue = 2147483647,
+        IllegalValue = int.MaxValue,
 
         NotSet = -1,
 

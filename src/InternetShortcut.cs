@@ -234,7 +234,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util {
         public enum TypeType {
             
             /// <remarks/>
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             /// <remarks/>
             NotSet = -1,

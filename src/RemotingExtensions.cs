@@ -172,7 +172,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum OnType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             
@@ -852,7 +852,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum RootType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             
@@ -869,7 +869,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum FormatType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             
@@ -882,7 +882,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum ResultType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             
@@ -1298,7 +1298,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum FirstFailureActionTypeType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             
@@ -1315,7 +1315,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum SecondFailureActionTypeType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             
@@ -1332,7 +1332,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util
         public enum ThirdFailureActionTypeType
         {
             
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             NotSet = -1,
             

@@ -409,7 +409,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util {
             /// <summary>
             ///<para>Invalid value.</para>    
             /// </summary>
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             /// <summary>
             ///<para>null value.</para>    
@@ -446,7 +446,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Util {
             /// <summary>
             ///<para>Invalid value.</para>    
             /// </summary>
-            IllegalValue = 2147483647,
+            IllegalValue = int.MaxValue,
             
             /// <summary>
             ///<para>null value.</para>    
